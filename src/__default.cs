@@ -12,7 +12,6 @@ namespace _module
     public static void StringSwap(Dafny.Sequence<char> s, BigInteger i, BigInteger j, out Dafny.Sequence<char> t)
     {
       t = Dafny.Sequence<char>.Empty;
-      Dafny.Sequence<char> a = Dafny.Sequence<char>.Empty;
       t = s;
       if ((BigInteger.Zero) <= (i) && (i) < (new BigInteger((s).Count)) && (BigInteger.Zero) <= (j) && (j) < (new BigInteger((s).Count)))
       {
