@@ -18,8 +18,7 @@ namespace _module
         // Read s[i] before updating, because the first Update overwrites position i with s[j].
         char c = (s).Select(i);
         Dafny.Sequence<char> swapped = (s).Update(i, (s).Select(j));
-        Dafny.Sequence<char> result = (swapped).Update(j, c);
-        t = result;
+        t = (swapped).Update(j, c);
       }
       return;
     }
